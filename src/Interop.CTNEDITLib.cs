@@ -1,8 +1,10 @@
 namespace CTNEDITLib
 {
+    using System;
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Dispatch-only interface: calls are resolved by DispId at run time, not by vtable slot, so
@@ -12,6 +14,8 @@ namespace CTNEDITLib
     [ComImport, Guid("DAEAB906-BFC7-11D4-A85D-0080C8DFC881"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), DefaultMember("_Text")]
     public interface _DctNEdit
     {
+        [DispId(0)]
+        string _Text { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][param: MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
         /// Negative DispId marks the standard about-box member rather than one specific to this
         /// control.
@@ -85,6 +89,86 @@ namespace CTNEDITLib
         void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-607)]
         void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    }
+
+    [ComImport, Guid("DAEAB906-BFC7-11D4-A85D-0080C8DFC881"), CoClass(typeof(ctNEditClass))]
+    public interface ctNEdit : _DctNEdit, _DctNEditEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_DctNEditEvents), typeof(_DctNEditEvents_EventProvider)), ComVisible(false)]
+    public interface _DctNEditEvents_Event
+    {
+        event _DctNEditEvents_ChangeEventHandler Change;
+        event _DctNEditEvents_ClickDropEventHandler ClickDrop;
+        event _DctNEditEvents_ClickEventHandler Click;
+        event _DctNEditEvents_ClickSpinEventHandler ClickSpin;
+        event _DctNEditEvents_DblClickEventHandler DblClick;
+        event _DctNEditEvents_EditErrorEventHandler EditError;
+        event _DctNEditEvents_FirstDrawEventHandler FirstDraw;
+        event _DctNEditEvents_KeyDownEventHandler KeyDown;
+        event _DctNEditEvents_KeyPressEventHandler KeyPress;
+        event _DctNEditEvents_KeyUpEventHandler KeyUp;
+        event _DctNEditEvents_MouseDownEventHandler MouseDown;
+        event _DctNEditEvents_MouseMoveEventHandler MouseMove;
+        event _DctNEditEvents_MouseOnEventHandler MouseOn;
+        event _DctNEditEvents_MouseUpEventHandler MouseUp;
+    }
+
+    /// <summary>
+    /// The provider is its own sink, advised once. A connection point that managed code in this
+    /// process serves comes back unwrapped, not as a COM object.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _DctNEditEvents_EventProvider : _DctNEditEvents_Event, _DctNEditEvents, IDisposable
+    {
+        private IConnectionPoint m_ConnectionPoint;
+        private int m_Cookie;
+
+        public _DctNEditEvents_EventProvider(object wrapper)
+        {
+            Guid iid = typeof(_DctNEditEvents).GUID;
+            ((IConnectionPointContainer) wrapper).FindConnectionPoint(ref iid, out m_ConnectionPoint);
+            m_ConnectionPoint.Advise(this, out m_Cookie);
+        }
+
+        public void Dispose()
+        {
+            if (m_ConnectionPoint == null) return;
+            m_ConnectionPoint.Unadvise(m_Cookie);
+            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+        }
+
+        public event _DctNEditEvents_ChangeEventHandler Change;
+        public event _DctNEditEvents_ClickDropEventHandler ClickDrop;
+        public event _DctNEditEvents_ClickEventHandler Click;
+        public event _DctNEditEvents_ClickSpinEventHandler ClickSpin;
+        public event _DctNEditEvents_DblClickEventHandler DblClick;
+        public event _DctNEditEvents_EditErrorEventHandler EditError;
+        public event _DctNEditEvents_FirstDrawEventHandler FirstDraw;
+        public event _DctNEditEvents_KeyDownEventHandler KeyDown;
+        public event _DctNEditEvents_KeyPressEventHandler KeyPress;
+        public event _DctNEditEvents_KeyUpEventHandler KeyUp;
+        public event _DctNEditEvents_MouseDownEventHandler MouseDown;
+        public event _DctNEditEvents_MouseMoveEventHandler MouseMove;
+        public event _DctNEditEvents_MouseOnEventHandler MouseOn;
+        public event _DctNEditEvents_MouseUpEventHandler MouseUp;
+
+        void _DctNEditEvents.Change() => Change?.Invoke();
+        void _DctNEditEvents.ClickDrop() => ClickDrop?.Invoke();
+        void _DctNEditEvents.Click() => Click?.Invoke();
+        void _DctNEditEvents.ClickSpin(short nButton) => ClickSpin?.Invoke(nButton);
+        void _DctNEditEvents.DblClick() => DblClick?.Invoke();
+        void _DctNEditEvents.EditError(short nError) => EditError?.Invoke(nError);
+        void _DctNEditEvents.FirstDraw() => FirstDraw?.Invoke();
+        void _DctNEditEvents.KeyDown(ref short KeyCode, short Shift) => KeyDown?.Invoke(ref KeyCode, Shift);
+        void _DctNEditEvents.KeyPress(ref short KeyAscii) => KeyPress?.Invoke(ref KeyAscii);
+        void _DctNEditEvents.KeyUp(ref short KeyCode, short Shift) => KeyUp?.Invoke(ref KeyCode, Shift);
+        void _DctNEditEvents.MouseDown(short Button, short Shift, int x, int y) => MouseDown?.Invoke(Button, Shift, x, y);
+        void _DctNEditEvents.MouseMove(short Button, short Shift, int x, int y) => MouseMove?.Invoke(Button, Shift, x, y);
+        void _DctNEditEvents.MouseOn() => MouseOn?.Invoke();
+        void _DctNEditEvents.MouseUp(short Button, short Shift, int x, int y) => MouseUp?.Invoke(Button, Shift, x, y);
     }
 
     /// <summary>
@@ -180,6 +264,8 @@ namespace CTNEDITLib
     [ComImport, Guid("DAEAB908-BFC7-11D4-A85D-0080C8DFC881"), ComSourceInterfaces("CTNEDITLib._DctNEditEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed), DefaultMember("_Text")]
     public class ctNEditClass : _DctNEdit, ctNEdit, _DctNEditEvents_Event
     {
+        [DispId(0)]
+        public virtual extern string _Text { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][param: MarshalAs(UnmanagedType.BStr)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-552)]
         public virtual extern void AboutBox();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(36)]
@@ -196,5 +282,19 @@ namespace CTNEDITLib
         public virtual extern void SetSel(short nStartChar, short nEndChar, int bNoScroll);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(35)]
         public virtual extern void StopTimer();
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_ChangeEventHandler Change;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_ClickDropEventHandler ClickDrop;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_ClickEventHandler Click;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_ClickSpinEventHandler ClickSpin;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_DblClickEventHandler DblClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_EditErrorEventHandler EditError;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_FirstDrawEventHandler FirstDraw;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_KeyDownEventHandler KeyDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_KeyPressEventHandler KeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_MouseDownEventHandler MouseDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_MouseMoveEventHandler MouseMove;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_MouseOnEventHandler MouseOn;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] public virtual extern event _DctNEditEvents_MouseUpEventHandler MouseUp;
     }
 }
