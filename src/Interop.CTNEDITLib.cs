@@ -47,10 +47,10 @@ namespace CTNEDITLib
     }
 
     /// <summary>
-    /// Flag value 4096 marks this as a dispatchable source interface that the control calls back
+    /// FDispatchable marks this as a dispatchable source interface that the control calls back
     /// into.
     /// </summary>
-    [ComImport, TypeLibType(((short) 4096)), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("DAEAB907-BFC7-11D4-A85D-0080C8DFC881")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("DAEAB907-BFC7-11D4-A85D-0080C8DFC881")]
     public interface _DctNEditEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
