@@ -172,8 +172,8 @@ namespace CTNEDITLib
     }
 
     /// <summary>
-    /// Enum values are the integers the control stores, so they are declared out of order to keep
-    /// each name on its fixed number; never renumber them.
+    /// Enum values are the integers the control stores, so each name keeps its fixed number
+    /// whatever the order of declaration; never renumber them.
     /// </summary>
     public enum enumAlignment
     {
